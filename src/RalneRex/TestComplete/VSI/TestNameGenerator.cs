@@ -68,7 +68,7 @@ namespace RalneRex.TestComplete.VSI
       // The prefix must have at least one character. A missing colon gives -1 and a leading colon
       // gives 0, and both are rejected.
       if (prefixEndsAt < 1)
-        throw new System.ArgumentException("Invalid test name format.");
+        throw new System.ArgumentException(Errors.InvalidTestNameFormat);
       String prefix = testName.Substring(0, prefixEndsAt);
       // The comparison is ordinal and case-sensitive, so only the lower-case prefixes that the
       // generator writes are accepted.
@@ -81,7 +81,7 @@ namespace RalneRex.TestComplete.VSI
       else if (prefix == Prefixes.Gherkin)
         info.Kind = TestKind.Gherkin;
       else
-        throw new System.ArgumentException("Invalid test name format.");
+        throw new System.ArgumentException(Errors.InvalidTestNameFormat);
 
       testName = testName.Substring(prefixEndsAt + 1);
 
@@ -89,7 +89,7 @@ namespace RalneRex.TestComplete.VSI
       // name. The project part cannot be empty.
       int projectNameEndsAt = testName.IndexOf('\\');
       if (projectNameEndsAt < 1)
-        throw new System.ArgumentException("Invalid test name format.");
+        throw new System.ArgumentException(Errors.InvalidTestNameFormat);
       info.ProjectName = testName.Substring(0, projectNameEndsAt);
 
       // The item name may be empty, as for a generated name with an empty item.
